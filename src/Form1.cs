@@ -769,15 +769,15 @@ pp[8] == 'I') {
 					global::System.Byte[] on = new global::System.Byte[4];
 					off = global::System.BitConverter.GetBytes(off_value);
 					on = global::System.BitConverter.GetBytes(on_value);
-					// When checked, the bytes of off_value are written and the box shows "ON".
-					// When unchecked, the bytes of on_value are written and it shows "OFF".
+					// When checked, the bytes of on_value are written and the box shows "ON".
+					// When unchecked, the bytes of off_value are written and it shows "OFF".
 					if (this.num_LED.Checked) {
-						this.serialPort1.Write(off, 0, 4);
+						this.serialPort1.Write(on, 0, 4);
 						this.num_LED.Text = "ON";
 					}
 
 					else if (this.num_LED.Checked == false) {
-						this.serialPort1.Write(on, 0, 4);
+						this.serialPort1.Write(off, 0, 4);
 						this.num_LED.Text = "OFF";
 					}
 				}
