@@ -5,9 +5,11 @@ It opens a pseudo-terminal, links its other end where Mono lists serial ports
 (--link, /dev/ttyUSB0 by default) and streams a data frame every 50 ms from its
 own state: "XAKA", 4 bytes, the Int32 word count 60, 4 bytes, then 59
 little-endian floats (word i at byte 16 + 4 * i). It answers the line "-f-v"
-with "//" + firmware + "//_X" between two frames. Each line "INDEX VALUE" on
-standard input sets that word; it ends at the end of standard input or on
-Ctrl-C. It prints a line for each thing it is sent.
+with "//" + firmware + "//_X" between two frames, and takes the program's
+commands (little-endian floats): CHANGE, RESET, DEFAULT, LED and auto
+calibration. Each line "INDEX VALUE" on standard input sets that word; it ends
+at the end of standard input or on Ctrl-C. It prints a line for each thing it
+is sent.
 """
 import argparse
 import fcntl
@@ -23,6 +25,13 @@ import tty
 WORDS = 59
 DEFAULTS = {12: 7, 16: 1, 20: 2.50, 27: 123456, 28: 654321, 33: 1.00, 35: 3.00,
             49: 1.50, 50: 3.00, 51: 4.50}
+# The code that CHANGE sends before each value, and the word that the value sets.
+CHANGES = {8: (20, "height"), 15: (35, "window time"), 19: (49, "end range 1"),
+           20: (50, "end range 2"), 21: (51, "end range 3"), 0: (12, "radar ID")}
+
+
+def code(value):
+    return struct.pack("<f", value)
 
 
 class Sensor:
@@ -35,6 +44,10 @@ class Sensor:
         for index, value in DEFAULTS.items():
             self.words[index] = float(value)
         self.reply = False
+        self.held = {}
+        self.commands = {code(1010.101): (60, self.change), code(-1.0): (4, self.reset),
+                         code(100100.0): (4, self.default), code(3139.0): (4, self.led),
+                         code(8139.0): (4, self.led), code(5005.0): (8, self.calibrate)}
 
     def say(self, text):
         print(text, flush=True)
@@ -70,12 +83,62 @@ class Sensor:
                 with self.lock:
                     self.reply = True
                 data = data[end + 1:]
-            elif len(data) < 4 or b"-f-v".startswith(data):
+            elif len(data) < 4:
                 return data
+            elif data[:4] in self.commands:
+                size, command = self.commands[data[:4]]
+                if len(data) < size:
+                    return data
+                with self.lock:
+                    command(struct.unpack("<%df" % (size // 4), data[:size]))
+                data = data[size:]
             else:
                 self.say("unknown: " + data.hex(" "))
                 data = b""
         return data
+
+    def change(self, values):
+        said = []
+        for number, value in zip(values[1:13:2], values[2:13:2]):
+            index, name = CHANGES[int(number)]
+            # Radar parameters wait for RESET; the radar ID, an operation parameter, does not.
+            if index == 12:
+                self.words[index] = value
+            else:
+                self.held[index] = value
+            said.append("%s %.2f" % (name, value))
+        self.say("CHANGE: " + ", ".join(said))
+
+    def reset(self, values):
+        for index, value in self.held.items():
+            self.words[index] = value
+        self.held.clear()
+        self.words[0] = 0
+        self.say("RESET")
+
+    def default(self, values):
+        for index, value in DEFAULTS.items():
+            self.words[index] = float(value)
+        self.held.clear()
+        self.say("DEFAULT")
+
+    def led(self, values):
+        self.words[16] = float(values[0] == 3139.0)
+        self.say("LED " + ("on" if self.words[16] else "off"))
+
+    def calibrate(self, values):
+        self.say("auto calibration in %g s" % values[1])
+        threading.Thread(target=self.calibration, args=(values[1],), daemon=True).start()
+
+    def calibration(self, delay):
+        time.sleep(delay)
+        for percent in range(0, 101, 5):
+            with self.lock:
+                self.words[3], self.words[34] = 6, percent
+            time.sleep(0.25)
+        with self.lock:
+            self.words[3] = 0
+            self.words[33] += 1
 
     def set_word(self, line):
         index, value = line.split()

@@ -86,10 +86,14 @@ namespace Serial_Comm.Tests {
 			get { return global::System.Windows.Forms.Application.OpenForms.OfType<global::DRAVEREL_Level_2_Presenve_V_11_0.popup_W>().SingleOrDefault(); }
 		}
 
-		/// <summary>Picks the stand-in's port, as a user's pick does, which connects.</summary>
+		/// <summary>
+		/// Picks the stand-in's port, as a user's pick does, which connects. Nothing is picked
+		/// first, so that the same port can be picked again; the error box of that is dropped.
+		/// </summary>
 		public void Connect() {
 			var ports = this.Get<global::System.Windows.Forms.ComboBox>("comboBox1");
 			ports.SelectedIndex = -1;
+			this.Boxes.Clear();
 			ports.SelectedIndex = ports.Items.IndexOf(StandIn.Link);
 		}
 

@@ -1,0 +1,135 @@
+using System.Linq;
+
+namespace Serial_Comm.Tests {
+	public class CommandTests {
+		private static readonly string[] Edited = { "num_Installation_Height", "num_Window_time", "num_endrange1", "num_endrange2", "num_Radarid" };
+
+		private static string[] Settings(Ui ui) {
+			return new[] { "num_Installation_Height", "num_Window_time", "num_endrange1", "num_endrange2", "num_endrange3", "num_Radarid" }
+				.Select(name => ui.Get<global::System.Windows.Forms.NumericUpDown>(name).Text)
+				.Concat(new[] { ui.Get<global::System.Windows.Forms.TextBox>("textBox_endrange").Text }).ToArray();
+		}
+
+		private static void SetSettings(Ui ui, params decimal[] values) {
+			var names = new[] { "num_Installation_Height", "num_Window_time", "num_endrange1", "num_endrange2", "num_endrange3", "num_Radarid" };
+			for (int i = 0; i < names.Length; i += 1) {
+				ui.Get<global::System.Windows.Forms.NumericUpDown>(names[i]).Value = values[i];
+			}
+		}
+
+		/// <summary>Runs START until done() holds for the popup, then STOP.</summary>
+		private static void RunUntil(Ui ui, global::System.Func<global::DRAVEREL_Level_2_Presenve_V_11_0.popup_W, bool> done) {
+			var watch = global::System.Diagnostics.Stopwatch.StartNew();
+			ui.Step = () => {
+				var popup = ui.Popup;
+				if ((popup != null && done(popup)) || watch.ElapsedMilliseconds > 30000) {
+					ui.Step = null;
+					ui.Click("button_stop");
+				}
+			};
+			ui.Click("button_start");
+			global::Xunit.Assert.True(watch.ElapsedMilliseconds < 30000, "START ran out of time");
+		}
+
+		[global::Xunit.Fact]
+		public void ChangeSendsTheFieldsAndRefusesText() {
+			using (var sensor = new StandIn())
+			using (var ui = new Ui()) {
+				ui.Connect();
+				SetSettings(ui, 2.6m, 3.5m, 1.6m, 3.1m, 4.6m, 8m);
+				ui.Click("button1");
+				Ui.Until(() => sensor.Lines.Any(line => line.StartsWith("CHANGE")));
+				global::Xunit.Assert.Equal("CHANGE: height 2.60, window time 3.50, end range 1 1.60, end range 2 3.10, end range 3 4.60, radar ID 8.00", sensor.Lines.Last());
+				ui.Get<global::System.Windows.Forms.NumericUpDown>("num_Window_time").Controls.OfType<global::System.Windows.Forms.TextBox>().Single().Text = "abc";
+				ui.Click("button1");
+				global::Xunit.Assert.Equal("Please try once again!", ui.Boxes.Last());
+				global::System.Threading.Thread.Sleep(300);
+				global::Xunit.Assert.Single(sensor.Lines, line => line.StartsWith("CHANGE"));
+			}
+		}
+
+		[global::Xunit.Fact]
+		public void ResetAppliesChangeAndDefaultRestores() {
+			using (var sensor = new StandIn())
+			using (var ui = new Ui()) {
+				ui.Connect();
+				var defaults = Settings(ui);
+				SetSettings(ui, 2.6m, 3.5m, 1.6m, 3.1m, 4.6m, 8m);
+				ui.Click("button1");
+				ui.Connect();
+				global::Xunit.Assert.Equal(new[] { "2.50", "3.00", "1.50", "3.00", "4.50", "8", "End Range : 4.50" }, Settings(ui));
+				ui.Click("button_reset");
+				Ui.Until(() => sensor.Lines.Contains("RESET"));
+				ui.Connect();
+				global::Xunit.Assert.Equal(new[] { "2.60", "3.50", "1.60", "3.10", "4.60", "8", "End Range : 4.60" }, Settings(ui));
+				ui.Click("button_Default");
+				Ui.Until(() => sensor.Lines.Contains("DEFAULT"));
+				ui.Connect();
+				global::Xunit.Assert.Equal(defaults, Settings(ui));
+			}
+		}
+
+		[global::Xunit.Fact]
+		public void LedBoxSwitchesTheLedOnlyWhenTheUserClicks() {
+			using (var sensor = new StandIn())
+			using (var ui = new Ui()) {
+				var led = ui.Get<global::System.Windows.Forms.CheckBox>("num_LED");
+				ui.Connect();
+				global::Xunit.Assert.True(led.Checked);
+				led.Checked = false;
+				Ui.Until(() => sensor.Lines.Contains("LED off"));
+				global::Xunit.Assert.Equal("OFF", led.Text);
+				ui.Connect();
+				global::Xunit.Assert.False(led.Checked);
+				led.Checked = true;
+				Ui.Until(() => sensor.Lines.Contains("LED on"));
+				ui.Connect();
+				global::Xunit.Assert.True(led.Checked);
+				sensor.Send("16 0");
+				RunUntil(ui, popup => !led.Checked);
+				global::Xunit.Assert.Equal(new[] { "LED off", "LED on" }, sensor.Lines.Where(line => line.StartsWith("LED")));
+			}
+		}
+
+		[global::Xunit.Fact]
+		public void AutoCalibrationSendsDelayAndShowsProgress() {
+			using (var sensor = new StandIn())
+			using (var ui = new Ui()) {
+				var delay = ui.Get<global::System.Windows.Forms.TextBox>("txt_calibration_T");
+				ui.Connect();
+				delay.Text = "soon";
+				ui.Click("button_Autocalibration");
+				global::Xunit.Assert.Equal("Please try once again!", ui.Boxes.Last());
+				delay.Text = "1";
+				ui.Click("button_Autocalibration");
+				Ui.Until(() => sensor.Lines.Any(line => line.StartsWith("auto calibration")));
+				global::Xunit.Assert.Equal(new[] { "auto calibration in 1 s" }, sensor.Lines.Where(line => line.StartsWith("auto calibration")));
+				global::Xunit.Assert.Equal("0", delay.Text);
+				var progress = new global::System.Collections.Generic.List<string>();
+				RunUntil(ui, popup => {
+					if (popup.Calibration_Label_N.Visible) {
+						progress.Add(popup.Calibration_Label_N.Text);
+					}
+					return progress.Count > 0 && !popup.Calibration_Label_N.Visible;
+				});
+				global::Xunit.Assert.All(progress, text => global::Xunit.Assert.Matches(@"^Auto Sensitivity Setting in progress : \d+%$", text));
+				global::Xunit.Assert.Equal("Auto Sensitivity Index : 2.00", ui.Get<global::System.Windows.Forms.Label>("label_autosensitivity_idx").Text);
+			}
+		}
+
+		[global::Xunit.Fact]
+		public void EditedFieldsTurnRedUntilChange() {
+			using (new StandIn())
+			using (var ui = new Ui()) {
+				ui.Connect();
+				SetSettings(ui, 2.6m, 3.5m, 1.6m, 3.1m, 4.6m, 8m);
+				global::Xunit.Assert.All(Edited, name => global::Xunit.Assert.Equal(global::System.Drawing.Color.Red, ui.Get<global::System.Windows.Forms.Control>(name).ForeColor));
+				ui.Click("button1");
+				global::Xunit.Assert.All(Edited, name => global::Xunit.Assert.Equal(global::System.Drawing.Color.Black, ui.Get<global::System.Windows.Forms.Control>(name).ForeColor));
+				RunUntil(ui, popup => popup.label_Main_No.Text != "");
+				ui.Connect();
+				global::Xunit.Assert.All(Edited, name => global::Xunit.Assert.Equal(global::System.Drawing.Color.Black, ui.Get<global::System.Windows.Forms.Control>(name).ForeColor));
+			}
+		}
+	}
+}
