@@ -2,18 +2,19 @@ using System.Linq;
 
 namespace Serial_Comm.Tests {
 	public class CommandTests {
+		private static readonly string[] Fields = { "num_Installation_Height", "num_Window_time", "num_endrange1", "num_endrange2", "num_endrange3", "num_Radarid" };
 		private static readonly string[] Edited = { "num_Installation_Height", "num_Window_time", "num_endrange1", "num_endrange2", "num_Radarid" };
 
 		private static string[] Settings(Ui ui) {
-			return new[] { "num_Installation_Height", "num_Window_time", "num_endrange1", "num_endrange2", "num_endrange3", "num_Radarid" }
-				.Select(name => ui.Get<global::System.Windows.Forms.NumericUpDown>(name).Text)
+			return Fields.Select(name => ui.Get<global::System.Windows.Forms.NumericUpDown>(name).Text)
 				.Concat(new[] { ui.Get<global::System.Windows.Forms.TextBox>("textBox_endrange").Text }).ToArray();
 		}
 
-		private static void SetSettings(Ui ui, params decimal[] values) {
-			var names = new[] { "num_Installation_Height", "num_Window_time", "num_endrange1", "num_endrange2", "num_endrange3", "num_Radarid" };
-			for (int i = 0; i < names.Length; i += 1) {
-				ui.Get<global::System.Windows.Forms.NumericUpDown>(names[i]).Value = values[i];
+		/// <summary>Sets the six fields as a user's arrows do.</summary>
+		private static void SetSettings(Ui ui) {
+			var values = new[] { 2.6m, 3.5m, 1.6m, 3.1m, 4.6m, 8m };
+			for (int i = 0; i < Fields.Length; i += 1) {
+				ui.Get<global::System.Windows.Forms.NumericUpDown>(Fields[i]).Value = values[i];
 			}
 		}
 
@@ -36,7 +37,7 @@ namespace Serial_Comm.Tests {
 			using (var sensor = new StandIn())
 			using (var ui = new Ui()) {
 				ui.Connect();
-				SetSettings(ui, 2.6m, 3.5m, 1.6m, 3.1m, 4.6m, 8m);
+				SetSettings(ui);
 				ui.Click("button1");
 				Ui.Until(() => sensor.Lines.Any(line => line.StartsWith("CHANGE")));
 				global::Xunit.Assert.Equal("CHANGE: height 2.60, window time 3.50, end range 1 1.60, end range 2 3.10, end range 3 4.60, radar ID 8.00", sensor.Lines.Last());
@@ -54,7 +55,7 @@ namespace Serial_Comm.Tests {
 			using (var ui = new Ui()) {
 				ui.Connect();
 				var defaults = Settings(ui);
-				SetSettings(ui, 2.6m, 3.5m, 1.6m, 3.1m, 4.6m, 8m);
+				SetSettings(ui);
 				ui.Click("button1");
 				ui.Connect();
 				global::Xunit.Assert.Equal(new[] { "2.50", "3.00", "1.50", "3.00", "4.50", "8", "End Range : 4.50" }, Settings(ui));
@@ -122,7 +123,7 @@ namespace Serial_Comm.Tests {
 			using (new StandIn())
 			using (var ui = new Ui()) {
 				ui.Connect();
-				SetSettings(ui, 2.6m, 3.5m, 1.6m, 3.1m, 4.6m, 8m);
+				SetSettings(ui);
 				global::Xunit.Assert.All(Edited, name => global::Xunit.Assert.Equal(global::System.Drawing.Color.Red, ui.Get<global::System.Windows.Forms.Control>(name).ForeColor));
 				ui.Click("button1");
 				global::Xunit.Assert.All(Edited, name => global::Xunit.Assert.Equal(global::System.Drawing.Color.Black, ui.Get<global::System.Windows.Forms.Control>(name).ForeColor));
