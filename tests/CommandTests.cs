@@ -18,20 +18,6 @@ namespace Serial_Comm.Tests {
 			}
 		}
 
-		/// <summary>Runs START until done() holds for the popup, then STOP.</summary>
-		private static void RunUntil(Ui ui, global::System.Func<global::DRAVEREL_Level_2_Presenve_V_11_0.popup_W, bool> done) {
-			var watch = global::System.Diagnostics.Stopwatch.StartNew();
-			ui.Step = () => {
-				var popup = ui.Popup;
-				if ((popup != null && done(popup)) || watch.ElapsedMilliseconds > 30000) {
-					ui.Step = null;
-					ui.Click("button_stop");
-				}
-			};
-			ui.Click("button_start");
-			global::Xunit.Assert.True(watch.ElapsedMilliseconds < 30000, "START ran out of time");
-		}
-
 		[global::Xunit.Fact]
 		public void ChangeSendsTheFieldsAndRefusesText() {
 			using (var sensor = new StandIn())
@@ -87,7 +73,7 @@ namespace Serial_Comm.Tests {
 				ui.Connect();
 				global::Xunit.Assert.True(led.Checked);
 				sensor.Send("16 0");
-				RunUntil(ui, popup => !led.Checked);
+				ui.RunUntil(popup => !led.Checked);
 				global::Xunit.Assert.Equal(new[] { "LED off", "LED on" }, sensor.Lines.Where(line => line.StartsWith("LED")));
 			}
 		}
@@ -107,7 +93,7 @@ namespace Serial_Comm.Tests {
 				global::Xunit.Assert.Equal(new[] { "auto calibration in 1 s" }, sensor.Lines.Where(line => line.StartsWith("auto calibration")));
 				global::Xunit.Assert.Equal("0", delay.Text);
 				var progress = new global::System.Collections.Generic.List<string>();
-				RunUntil(ui, popup => {
+				ui.RunUntil(popup => {
 					if (popup.Calibration_Label_N.Visible) {
 						progress.Add(popup.Calibration_Label_N.Text);
 					}
@@ -127,7 +113,7 @@ namespace Serial_Comm.Tests {
 				global::Xunit.Assert.All(Edited, name => global::Xunit.Assert.Equal(global::System.Drawing.Color.Red, ui.Get<global::System.Windows.Forms.Control>(name).ForeColor));
 				ui.Click("button1");
 				global::Xunit.Assert.All(Edited, name => global::Xunit.Assert.Equal(global::System.Drawing.Color.Black, ui.Get<global::System.Windows.Forms.Control>(name).ForeColor));
-				RunUntil(ui, popup => popup.label_Main_No.Text != "");
+				ui.RunUntil(popup => popup.label_Main_No.Text != "");
 				ui.Connect();
 				global::Xunit.Assert.All(Edited, name => global::Xunit.Assert.Equal(global::System.Drawing.Color.Black, ui.Get<global::System.Windows.Forms.Control>(name).ForeColor));
 			}

@@ -101,6 +101,20 @@ namespace Serial_Comm.Tests {
 			this.Get<global::System.Windows.Forms.Button>(button).PerformClick();
 		}
 
+		/// <summary>Runs START until done() holds for the popup, then STOP.</summary>
+		public void RunUntil(global::System.Func<global::DRAVEREL_Level_2_Presenve_V_11_0.popup_W, bool> done) {
+			var watch = global::System.Diagnostics.Stopwatch.StartNew();
+			this.Step = () => {
+				var popup = this.Popup;
+				if ((popup != null && done(popup)) || watch.ElapsedMilliseconds > 30000) {
+					this.Step = null;
+					this.Click("button_stop");
+				}
+			};
+			this.Click("button_start");
+			global::Xunit.Assert.True(watch.ElapsedMilliseconds < 30000, "START ran out of time");
+		}
+
 		public static void Until(global::System.Func<bool> done, int milliseconds = 10000) {
 			var watch = global::System.Diagnostics.Stopwatch.StartNew();
 			while (!done()) {

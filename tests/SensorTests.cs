@@ -58,11 +58,9 @@ namespace Serial_Comm.Tests {
 				var sequence = ui.Get<global::System.Windows.Forms.Label>("label_DataCursor");
 				string firstSequence = null;
 				int next = 0;
-				var watch = global::System.Diagnostics.Stopwatch.StartNew();
-				ui.Step = () => {
-					var popup = ui.Popup;
-					if (popup == null || popup.label_Main_No.Text == "") {
-						return;
+				ui.RunUntil(popup => {
+					if (popup.label_Main_No.Text == "") {
+						return false;
 					}
 					firstSequence = firstSequence ?? sequence.Text;
 					if (next > 0 && popup.label_Main_No.Text == regions[next - 1]) {
@@ -72,12 +70,8 @@ namespace Serial_Comm.Tests {
 					if (next == seen.Count && next < regions.Length) {
 						sensor.Send("52 " + regions[next++]);
 					}
-					else if (seen.Count == regions.Length || watch.ElapsedMilliseconds > 30000) {
-						ui.Step = null;
-						ui.Click("button_stop");
-					}
-				};
-				ui.Click("button_start");
+					return seen.Count == regions.Length;
+				});
 				global::Xunit.Assert.Equal(new[] {
 					"1 11 21 5 192 192 224",
 					"2 11 22 5 192 192 224",
