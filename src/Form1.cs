@@ -337,6 +337,7 @@ pp[8] == 'I') {
 		}
 
 		private void button_Default_Click(object sender, global::System.EventArgs e) {
+			bool opened = false;
 			try {
 				// The port is opened, written and closed per command. SerialPort.Open throws while
 				// the START loop holds the port open, so this command only works when live data is
@@ -344,6 +345,7 @@ pp[8] == 'I') {
 				this.serialPort1.PortName = this.comboBox1.Text;
 				this.serialPort1.BaudRate = 115200;
 				this.serialPort1.Open();
+				opened = true;
 				// Pending stream data is drained so it does not sit in front of the next read.
 				string olddata = this.serialPort1.ReadExisting();
 				float default_value = 100100.0f;
@@ -356,8 +358,11 @@ pp[8] == 'I') {
 				MessageBox.Show("Please try once again!");
 			}
 
+			// Only a port that this command opened is closed, so that the START loop keeps its own.
 			try {
-				this.serialPort1.Close();
+				if (opened) {
+					this.serialPort1.Close();
+				}
 			}
 			catch (global::System.Exception) {
 				MessageBox.Show("Please try once again!");
@@ -656,10 +661,12 @@ pp[8] == 'I') {
 		}
 
 		private void button1_Click(global::System.Object sender, global::System.EventArgs e) {
+			bool opened = false;
 			try {
 				this.serialPort1.PortName = this.comboBox1.Text;
 				this.serialPort1.BaudRate = 115200;
 				this.serialPort1.Open();
+				opened = true;
 				string olddata = this.serialPort1.ReadExisting();
 				// The layout alternates a code word and a value. Indexes 2, 4, 6, 8, 10 and 12
 				// hold the -100 placeholders that the UI values replace below. The first and last
@@ -715,8 +722,11 @@ pp[8] == 'I') {
 				MessageBox.Show("Please try once again!");
 			}
 
+			// Only a port that this command opened is closed, so that the START loop keeps its own.
 			try {
-				this.serialPort1.Close();
+				if (opened) {
+					this.serialPort1.Close();
+				}
 			}
 			catch (global::System.Exception) {
 				MessageBox.Show("Please try once again!");
@@ -725,10 +735,12 @@ pp[8] == 'I') {
 		}
 
 		private void button2_Click(global::System.Object sender, global::System.EventArgs e) {
+			bool opened = false;
 			try {
 				this.serialPort1.PortName = this.comboBox1.Text;
 				this.serialPort1.BaudRate = 115200;
 				this.serialPort1.Open();
+				opened = true;
 				string olddata = this.serialPort1.ReadExisting();
 
 				// These four bytes are sent as-is as the reset command.
@@ -745,8 +757,11 @@ pp[8] == 'I') {
 				MessageBox.Show("Please try once again!");
 			}
 
+			// Only a port that this command opened is closed, so that the START loop keeps its own.
 			try {
-				this.serialPort1.Close();
+				if (opened) {
+					this.serialPort1.Close();
+				}
 			}
 			catch (global::System.Exception) {
 				MessageBox.Show("Please try once again!");
