@@ -375,13 +375,13 @@ pp[8] == 'I') {
 			var warningpopup = new global::DRAVEREL_Level_2_Presenve_V_11_0.popup_W();
 			warningpopup.Show();
 
-			// One frame is TotalDataLength bytes following the four-byte header. This buffer must
-			// match that size, because each Read fills the whole array.
-			byte[] buf = new byte[this.TotalDataLength];
-
 			this.Offthe_change = 0;
 
 			try {
+				// One frame is TotalDataLength bytes following the four-byte header. This buffer
+				// must match that size, because each Read fills the whole array.
+				byte[] buf = new byte[this.TotalDataLength];
+
 				this.num_Window_time.ForeColor = global::System.Drawing.Color.Black;
 				this.num_Installation_Height.ForeColor = global::System.Drawing.Color.Black;
 				this.num_Radarid.ForeColor = global::System.Drawing.Color.Black;
