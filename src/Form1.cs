@@ -181,7 +181,11 @@ pp[8] == 'I') {
 
 					this.progressBar1.Value = 60;
 
-					this.readCnt = this.serialPort1.Read(buf, 0, buf.Length);
+					// Read returns what has arrived, so it is called until buf is full.
+					this.readCnt = 0;
+					while (this.readCnt < buf.Length) {
+						this.readCnt += this.serialPort1.Read(buf, this.readCnt, buf.Length - this.readCnt);
+					}
 					string s = System.Text.Encoding.Default.GetString(buf);
 
 					this.progressBar1.Value = 70;
@@ -379,7 +383,7 @@ pp[8] == 'I') {
 
 			try {
 				// One frame is TotalDataLength bytes following the four-byte header. This buffer
-				// must match that size, because each Read fills the whole array.
+				// must match that size, because the frame Read below fills the whole array.
 				byte[] buf = new byte[this.TotalDataLength];
 
 				this.num_Window_time.ForeColor = global::System.Drawing.Color.Black;
@@ -462,7 +466,11 @@ pp[8] == 'I') {
 
 						}
 
-						this.readCnt = this.serialPort1.Read(buf, 0, buf.Length);
+						// Read returns what has arrived, so it is called until the whole frame is in.
+						this.readCnt = 0;
+						while (this.readCnt < buf.Length) {
+							this.readCnt += this.serialPort1.Read(buf, this.readCnt, buf.Length - this.readCnt);
+						}
 
 						// data_offset is -4 because the four header bytes were already read one at
 						// a time, so buf[0] is the byte at loc + 4 of a connect-time buffer. The
