@@ -804,7 +804,12 @@ pp[8] == 'I') {
 						this.num_LED.Text = "OFF";
 					}
 				}
+				// The box goes back to the state the sensor still has, without sending it again.
 				catch (global::System.Exception) {
+					this.Offthe_change = 0;
+					this.num_LED.Checked = !this.num_LED.Checked;
+					this.Offthe_change = 1;
+					MessageBox.Show("Please try once again!");
 				}
 
 				try {
