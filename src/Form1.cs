@@ -742,7 +742,7 @@ pp[8] == 'I') {
 
 		}
 
-		private void button2_Click(global::System.Object sender, global::System.EventArgs e) {
+		private void button_reset_Click(global::System.Object sender, global::System.EventArgs e) {
 			bool opened = false;
 			try {
 				this.serialPort1.PortName = this.comboBox1.Text;
@@ -824,28 +824,19 @@ pp[8] == 'I') {
 		private void groupBox1_Enter(global::System.Object sender, global::System.EventArgs e) {
 		}
 
-		/// <summary>
-		/// This handler is wired to num_Installation_Height and marks that field red.
-		/// </summary>
-		private void num_Endrange_ValueChanged(global::System.Object sender, global::System.EventArgs e) {
+		private void num_Installation_Height_ValueChanged(global::System.Object sender, global::System.EventArgs e) {
 			if (this.Offthe_change == 1) {
 				this.num_Installation_Height.ForeColor = global::System.Drawing.Color.Red;
 			}
 		}
 
-		/// <summary>
-		/// This handler is wired to num_Window_time and marks that field red.
-		/// </summary>
-		private void num_RadarHeight_ValueChanged(global::System.Object sender, global::System.EventArgs e) {
+		private void num_Window_time_ValueChanged(global::System.Object sender, global::System.EventArgs e) {
 			if (this.Offthe_change == 1) {
 				this.num_Window_time.ForeColor = global::System.Drawing.Color.Red;
 			}
 		}
 
-		/// <summary>
-		/// This handler is wired to num_endrange1 and marks that field red.
-		/// </summary>
-		private void num_Tiltedangle_ValueChanged(global::System.Object sender, global::System.EventArgs e) {
+		private void num_endrange1_ValueChanged(global::System.Object sender, global::System.EventArgs e) {
 			if (this.Offthe_change == 1) {
 				this.num_endrange1.ForeColor = global::System.Drawing.Color.Red;
 			}
@@ -868,7 +859,7 @@ pp[8] == 'I') {
 		private void label4_Click(global::System.Object sender, global::System.EventArgs e) {
 		}
 
-		private void button_Autocalibration_Click_1(global::System.Object sender, global::System.EventArgs e) {
+		private void button_Autocalibration_Click(global::System.Object sender, global::System.EventArgs e) {
 
 			// Like the LED toggle, this is ignored while connect or START is filling fields.
 			if (this.Offthe_change == 1) {
@@ -915,10 +906,7 @@ pp[8] == 'I') {
 
 		}
 
-		/// <summary>
-		/// This handler is wired to num_endrange2 and marks that field red.
-		/// </summary>
-		private void Num_window_time_R_ValueChanged(global::System.Object sender, global::System.EventArgs e) {
+		private void num_endrange2_ValueChanged(global::System.Object sender, global::System.EventArgs e) {
 			if (this.Offthe_change == 1) {
 				this.num_endrange2.ForeColor = global::System.Drawing.Color.Red;
 			}
@@ -1126,7 +1114,7 @@ pp[8] == 'I') {
 			this.num_endrange2.Size = new global::System.Drawing.Size(67, 23);
 			this.num_endrange2.TabIndex = 55;
 			this.num_endrange2.TextAlign = global::System.Windows.Forms.HorizontalAlignment.Center;
-			this.num_endrange2.ValueChanged += new global::System.EventHandler(this.Num_window_time_R_ValueChanged);
+			this.num_endrange2.ValueChanged += new global::System.EventHandler(this.num_endrange2_ValueChanged);
 			// 
 			// label_endrange2
 			// 
@@ -1268,7 +1256,7 @@ pp[8] == 'I') {
 			this.num_endrange1.Size = new global::System.Drawing.Size(67, 23);
 			this.num_endrange1.TabIndex = 37;
 			this.num_endrange1.TextAlign = global::System.Windows.Forms.HorizontalAlignment.Center;
-			this.num_endrange1.ValueChanged += new global::System.EventHandler(this.num_Tiltedangle_ValueChanged);
+			this.num_endrange1.ValueChanged += new global::System.EventHandler(this.num_endrange1_ValueChanged);
 			// 
 			// num_Window_time
 			// 
@@ -1289,7 +1277,7 @@ pp[8] == 'I') {
 			this.num_Window_time.Size = new global::System.Drawing.Size(67, 23);
 			this.num_Window_time.TabIndex = 36;
 			this.num_Window_time.TextAlign = global::System.Windows.Forms.HorizontalAlignment.Center;
-			this.num_Window_time.ValueChanged += new global::System.EventHandler(this.num_RadarHeight_ValueChanged);
+			this.num_Window_time.ValueChanged += new global::System.EventHandler(this.num_Window_time_ValueChanged);
 			// 
 			// num_Installation_Height
 			// 
@@ -1310,7 +1298,7 @@ pp[8] == 'I') {
 			this.num_Installation_Height.Size = new global::System.Drawing.Size(67, 23);
 			this.num_Installation_Height.TabIndex = 35;
 			this.num_Installation_Height.TextAlign = global::System.Windows.Forms.HorizontalAlignment.Center;
-			this.num_Installation_Height.ValueChanged += new global::System.EventHandler(this.num_Endrange_ValueChanged);
+			this.num_Installation_Height.ValueChanged += new global::System.EventHandler(this.num_Installation_Height_ValueChanged);
 			// 
 			// label_endrange1
 			// 
@@ -1335,7 +1323,7 @@ pp[8] == 'I') {
 			this.button_reset.TabIndex = 30;
 			this.button_reset.Text = "RESET";
 			this.button_reset.UseVisualStyleBackColor = false;
-			this.button_reset.Click += new global::System.EventHandler(this.button2_Click);
+			this.button_reset.Click += new global::System.EventHandler(this.button_reset_Click);
 			// 
 			// button1
 			// 
@@ -1570,7 +1558,7 @@ pp[8] == 'I') {
 			this.button_Autocalibration.TabIndex = 57;
 			this.button_Autocalibration.Text = "START AUTO CALIBRATION";
 			this.button_Autocalibration.UseVisualStyleBackColor = false;
-			this.button_Autocalibration.Click += new global::System.EventHandler(this.button_Autocalibration_Click_1);
+			this.button_Autocalibration.Click += new global::System.EventHandler(this.button_Autocalibration_Click);
 			// 
 			// textBox4
 			// 
