@@ -6,7 +6,7 @@ namespace Serial_Comm {
 		private uint interruptflag;
 		private global::System.Windows.Forms.ComboBox comboBox1;
 		private global::System.IO.Ports.SerialPort serialPort1;
-		private global::System.Windows.Forms.Label label4;
+		private global::System.Windows.Forms.Label label_version;
 		private global::System.Windows.Forms.GroupBox groupBox1;
 		private global::System.Windows.Forms.Label label10;
 		private global::System.Windows.Forms.Label label9;
@@ -17,7 +17,7 @@ namespace Serial_Comm {
 		private global::System.Windows.Forms.Button button_Default;
 		private global::System.Windows.Forms.Button button_stop;
 		private global::System.Windows.Forms.Button button_reset;
-		private global::System.Windows.Forms.Button button1;
+		private global::System.Windows.Forms.Button button_change;
 		private global::System.Windows.Forms.Label label_endrange1;
 		private global::System.Windows.Forms.NumericUpDown num_Installation_Height;
 		private global::System.Windows.Forms.NumericUpDown num_Window_time;
@@ -156,7 +156,7 @@ namespace Serial_Comm {
 
 				char[] pp = new char[50];
 				pp = ss.ToCharArray();
-				this.label4.Text = "VER : " + ss;
+				this.label_version.Text = "VER : " + ss;
 
 				// The firmware string must start with these nine characters. A string shorter than
 				// nine characters throws IndexOutOfRange, which the outer catch turns into the
@@ -668,7 +668,7 @@ pp[8] == 'I') {
 			this.interruptflag = 1;
 		}
 
-		private void button1_Click(global::System.Object sender, global::System.EventArgs e) {
+		private void button_change_Click(global::System.Object sender, global::System.EventArgs e) {
 			bool opened = false;
 			try {
 				this.serialPort1.PortName = this.comboBox1.Text;
@@ -856,7 +856,7 @@ pp[8] == 'I') {
 			this.comboBox1.Items.AddRange(PortList);
 		}
 
-		private void label4_Click(global::System.Object sender, global::System.EventArgs e) {
+		private void label_version_Click(global::System.Object sender, global::System.EventArgs e) {
 		}
 
 		private void button_Autocalibration_Click(global::System.Object sender, global::System.EventArgs e) {
@@ -923,7 +923,7 @@ pp[8] == 'I') {
 			global::System.ComponentModel.ComponentResourceManager resources = new global::System.ComponentModel.ComponentResourceManager(typeof(global::Serial_Comm.Form1));
 			this.comboBox1 = new global::System.Windows.Forms.ComboBox();
 			this.serialPort1 = new global::System.IO.Ports.SerialPort(this.components);
-			this.label4 = new global::System.Windows.Forms.Label();
+			this.label_version = new global::System.Windows.Forms.Label();
 			this.groupBox1 = new global::System.Windows.Forms.GroupBox();
 			this.textBox_endrange = new global::System.Windows.Forms.TextBox();
 			this.num_endrange3 = new global::System.Windows.Forms.NumericUpDown();
@@ -943,7 +943,7 @@ pp[8] == 'I') {
 			this.num_Installation_Height = new global::System.Windows.Forms.NumericUpDown();
 			this.label_endrange1 = new global::System.Windows.Forms.Label();
 			this.button_reset = new global::System.Windows.Forms.Button();
-			this.button1 = new global::System.Windows.Forms.Button();
+			this.button_change = new global::System.Windows.Forms.Button();
 			this.num_LED = new global::System.Windows.Forms.CheckBox();
 			this.button_Default = new global::System.Windows.Forms.Button();
 			this.label10 = new global::System.Windows.Forms.Label();
@@ -988,18 +988,18 @@ pp[8] == 'I') {
 			this.comboBox1.TabIndex = 2;
 			this.comboBox1.SelectedIndexChanged += new global::System.EventHandler(this.comboBox1_SelectedIndexChanged);
 			// 
-			// label4
+			// label_version
 			// 
-			this.label4.AutoSize = true;
-			this.label4.BackColor = global::System.Drawing.Color.Transparent;
-			this.label4.Font = new global::System.Drawing.Font("맑은 고딕", 7f);
-			this.label4.ForeColor = global::System.Drawing.Color.Black;
-			this.label4.Location = new global::System.Drawing.Point(240, 14);
-			this.label4.Name = "label4";
-			this.label4.Size = new global::System.Drawing.Size(28, 12);
-			this.label4.TabIndex = 16;
-			this.label4.Text = "VER :";
-			this.label4.Click += new global::System.EventHandler(this.label4_Click);
+			this.label_version.AutoSize = true;
+			this.label_version.BackColor = global::System.Drawing.Color.Transparent;
+			this.label_version.Font = new global::System.Drawing.Font("맑은 고딕", 7f);
+			this.label_version.ForeColor = global::System.Drawing.Color.Black;
+			this.label_version.Location = new global::System.Drawing.Point(240, 14);
+			this.label_version.Name = "label_version";
+			this.label_version.Size = new global::System.Drawing.Size(28, 12);
+			this.label_version.TabIndex = 16;
+			this.label_version.Text = "VER :";
+			this.label_version.Click += new global::System.EventHandler(this.label_version_Click);
 			// 
 			// groupBox1
 			// 
@@ -1011,7 +1011,7 @@ pp[8] == 'I') {
 			this.groupBox1.Controls.Add(this.num_endrange2);
 			this.groupBox1.Controls.Add(this.label_endrange2);
 			this.groupBox1.Controls.Add(this.label_autosensitivity_idx);
-			this.groupBox1.Controls.Add(this.label4);
+			this.groupBox1.Controls.Add(this.label_version);
 			this.groupBox1.Controls.Add(this.textBox12);
 			this.groupBox1.Controls.Add(this.textBox3);
 			this.groupBox1.Controls.Add(this.label_DataCursor);
@@ -1024,7 +1024,7 @@ pp[8] == 'I') {
 			this.groupBox1.Controls.Add(this.num_Installation_Height);
 			this.groupBox1.Controls.Add(this.label_endrange1);
 			this.groupBox1.Controls.Add(this.button_reset);
-			this.groupBox1.Controls.Add(this.button1);
+			this.groupBox1.Controls.Add(this.button_change);
 			this.groupBox1.Controls.Add(this.num_LED);
 			this.groupBox1.Controls.Add(this.button_Default);
 			this.groupBox1.Controls.Add(this.label10);
@@ -1325,18 +1325,18 @@ pp[8] == 'I') {
 			this.button_reset.UseVisualStyleBackColor = false;
 			this.button_reset.Click += new global::System.EventHandler(this.button_reset_Click);
 			// 
-			// button1
+			// button_change
 			// 
-			this.button1.BackColor = global::System.Drawing.SystemColors.ButtonHighlight;
-			this.button1.Font = new global::System.Drawing.Font("맑은 고딕", 9f);
-			this.button1.ForeColor = global::System.Drawing.Color.FromArgb(0, 64, 64);
-			this.button1.Location = new global::System.Drawing.Point(274, 101);
-			this.button1.Name = "button1";
-			this.button1.Size = new global::System.Drawing.Size(110, 93);
-			this.button1.TabIndex = 29;
-			this.button1.Text = "CHANGE";
-			this.button1.UseVisualStyleBackColor = false;
-			this.button1.Click += new global::System.EventHandler(this.button1_Click);
+			this.button_change.BackColor = global::System.Drawing.SystemColors.ButtonHighlight;
+			this.button_change.Font = new global::System.Drawing.Font("맑은 고딕", 9f);
+			this.button_change.ForeColor = global::System.Drawing.Color.FromArgb(0, 64, 64);
+			this.button_change.Location = new global::System.Drawing.Point(274, 101);
+			this.button_change.Name = "button_change";
+			this.button_change.Size = new global::System.Drawing.Size(110, 93);
+			this.button_change.TabIndex = 29;
+			this.button_change.Text = "CHANGE";
+			this.button_change.UseVisualStyleBackColor = false;
+			this.button_change.Click += new global::System.EventHandler(this.button_change_Click);
 			// 
 			// num_LED
 			// 

@@ -24,11 +24,11 @@ namespace Serial_Comm.Tests {
 			using (var ui = new Ui()) {
 				ui.Connect();
 				SetSettings(ui);
-				ui.Click("button1");
+				ui.Click("button_change");
 				Ui.Until(() => sensor.Lines.Any(line => line.StartsWith("CHANGE")));
 				global::Xunit.Assert.Equal("CHANGE: height 2.60, window time 3.50, end range 1 1.60, end range 2 3.10, end range 3 4.60, radar ID 8.00", sensor.Lines.Last());
 				ui.Get<global::System.Windows.Forms.NumericUpDown>("num_Window_time").Controls.OfType<global::System.Windows.Forms.TextBox>().Single().Text = "abc";
-				ui.Click("button1");
+				ui.Click("button_change");
 				global::Xunit.Assert.Equal("Please try once again!", ui.Boxes.Last());
 				global::System.Threading.Thread.Sleep(300);
 				global::Xunit.Assert.Single(sensor.Lines, line => line.StartsWith("CHANGE"));
@@ -42,7 +42,7 @@ namespace Serial_Comm.Tests {
 				ui.Connect();
 				var defaults = Settings(ui);
 				SetSettings(ui);
-				ui.Click("button1");
+				ui.Click("button_change");
 				ui.Connect();
 				global::Xunit.Assert.Equal(new[] { "2.50", "3.00", "1.50", "3.00", "4.50", "8", "End Range : 4.50" }, Settings(ui));
 				ui.Click("button_reset");
@@ -111,7 +111,7 @@ namespace Serial_Comm.Tests {
 				ui.Connect();
 				SetSettings(ui);
 				global::Xunit.Assert.All(Edited, name => global::Xunit.Assert.Equal(global::System.Drawing.Color.Red, ui.Get<global::System.Windows.Forms.Control>(name).ForeColor));
-				ui.Click("button1");
+				ui.Click("button_change");
 				global::Xunit.Assert.All(Edited, name => global::Xunit.Assert.Equal(global::System.Drawing.Color.Black, ui.Get<global::System.Windows.Forms.Control>(name).ForeColor));
 				ui.RunUntil(popup => popup.label_Main_No.Text != "");
 				ui.Connect();

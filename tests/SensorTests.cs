@@ -15,7 +15,7 @@ namespace Serial_Comm.Tests {
 				ui.Connect();
 				global::Xunit.Assert.Equal(new[] { "Sensor is Connected" }, ui.Boxes);
 				global::Xunit.Assert.Contains("firmware asked: ZONEWARNING-STUB 1.0", sensor.Lines);
-				global::Xunit.Assert.Equal("VER : ZONEWARNING-STUB 1.0", ui.Get<global::System.Windows.Forms.Label>("label4").Text);
+				global::Xunit.Assert.Equal("VER : ZONEWARNING-STUB 1.0", ui.Get<global::System.Windows.Forms.Label>("label_version").Text);
 				global::Xunit.Assert.Equal("SER : 123456-654321", ui.Get<global::System.Windows.Forms.Label>("label_serial").Text);
 				global::Xunit.Assert.Equal("2.50", ui.Get<global::System.Windows.Forms.NumericUpDown>("num_Installation_Height").Text);
 				global::Xunit.Assert.Equal("3.00", ui.Get<global::System.Windows.Forms.NumericUpDown>("num_Window_time").Text);
