@@ -406,16 +406,16 @@ pp[8] == 'I') {
 				this.serialPort1.ReadTimeout = 10000;
 				this.serialPort1.Open();
 				int cnt = 1;
-				int FFFF = 0; //'HEADER FIND
-				int FFFF2 = 1;
+				int header_found = 0;
+				int refresh_settings = 1;
 				int data_offset = -4;
 
 				float val;
-				float val2;
-				float val3;
-				float at;
-				float Ds;
-				float Dv;
+				float detected_dwelltime;
+				float vacant_duration;
+				float dwelltime_r1;
+				float dwelltime_r2;
+				float dwelltime_r3;
 
 
 				// This loop runs on the UI thread. It ends when the popup is closed, when STOP
@@ -444,7 +444,7 @@ pp[8] == 'I') {
 							if (buf[0] == 0x4B) {
 								this.readCnt = this.serialPort1.Read(buf, 0, 1);
 								if (buf[0] == 0x41) {
-									FFFF = 1;
+									header_found = 1;
 								}
 
 							}
@@ -453,7 +453,7 @@ pp[8] == 'I') {
 
 					}
 
-					if (FFFF == 1) {
+					if (header_found == 1) {
 						cnt = 1;
 
 						while (cnt < 999999) {
@@ -478,9 +478,9 @@ pp[8] == 'I') {
 						// + 80 = 92 instead of loc + 96.
 						this.label_DataCursor.Text = "Sequence now: " + global::System.BitConverter.ToSingle(buf, data_offset + this.offset_idx + (4 * this.idx_Datacursor)).ToString("N0");
 
-						// FFFF2 is never set to anything but 1, so the settings fields are
+						// refresh_settings is never set to anything but 1, so the settings fields are
 						// refreshed on every frame.
-						if (FFFF2 == 1) {
+						if (refresh_settings == 1) {
 							val = global::System.BitConverter.ToSingle(buf, data_offset + this.offset_idx + (4 * this.serial_idx));
 							this.label_serial.Text = ((int)val).ToString("D6");
 
@@ -530,7 +530,7 @@ pp[8] == 'I') {
 							val = global::System.BitConverter.ToSingle(buf, data_offset + this.offset_idx + (4 * this.idx_Auto_sensitivity_idx));
 							this.label_autosensitivity_idx.Text = "Auto Sensitivity Index : " + val.ToString("N2");
 
-							FFFF2 = 1;
+							refresh_settings = 1;
 						}
 
 						// A FinalStage value of exactly 6 shows the auto-sensitivity progress. Any
@@ -550,12 +550,12 @@ pp[8] == 'I') {
 						}
 
 						val = global::System.BitConverter.ToSingle(buf, data_offset + this.offset_idx + (4 * this.idx_Human_detected_region));
-						val2 = global::System.BitConverter.ToSingle(buf, data_offset + this.offset_idx + (4 * this.idx_Human_Detected_DwellTime));
-						val3 = global::System.BitConverter.ToSingle(buf, data_offset + this.offset_idx + (4 * this.idx_Vacant_Duration));
-						at = global::System.BitConverter.ToSingle(buf, data_offset + this.offset_idx + (4 * this.idx_Human_detected_Dwelltime_r1));
+						detected_dwelltime = global::System.BitConverter.ToSingle(buf, data_offset + this.offset_idx + (4 * this.idx_Human_Detected_DwellTime));
+						vacant_duration = global::System.BitConverter.ToSingle(buf, data_offset + this.offset_idx + (4 * this.idx_Vacant_Duration));
+						dwelltime_r1 = global::System.BitConverter.ToSingle(buf, data_offset + this.offset_idx + (4 * this.idx_Human_detected_Dwelltime_r1));
 
-						Ds = global::System.BitConverter.ToSingle(buf, data_offset + this.offset_idx + (4 * this.idx_Human_detected_Dwelltime_r2));
-						Dv = global::System.BitConverter.ToSingle(buf, data_offset + this.offset_idx + (4 * this.idx_Human_detected_Dwelltime_r3));
+						dwelltime_r2 = global::System.BitConverter.ToSingle(buf, data_offset + this.offset_idx + (4 * this.idx_Human_detected_Dwelltime_r2));
+						dwelltime_r3 = global::System.BitConverter.ToSingle(buf, data_offset + this.offset_idx + (4 * this.idx_Human_detected_Dwelltime_r3));
 
 						warningpopup.label_Main_No.Text = val.ToString("N0");
 
@@ -563,9 +563,9 @@ pp[8] == 'I') {
 						// uses r2 and 3 uses r3. In these cases the dwell labels are highlighted
 						// and vacancy is greyed.
 						if (val == 1) {
-							warningpopup.label_detecteddwelltime.Text = val2.ToString("N0");
-							warningpopup.label_localdwelltime.Text = at.ToString("N0");
-							warningpopup.label_vacantduration.Text = val3.ToString("N0");
+							warningpopup.label_detecteddwelltime.Text = detected_dwelltime.ToString("N0");
+							warningpopup.label_localdwelltime.Text = dwelltime_r1.ToString("N0");
+							warningpopup.label_vacantduration.Text = vacant_duration.ToString("N0");
 
 							warningpopup.label_detecteddwelltime.ForeColor = global::System.Drawing.Color.FromArgb(255, 192, 255);
 							warningpopup.label_localdwelltime.ForeColor = global::System.Drawing.Color.FromArgb(255, 192, 255);
@@ -573,9 +573,9 @@ pp[8] == 'I') {
 						}
 
 						else if (val == 2) {
-							warningpopup.label_detecteddwelltime.Text = val2.ToString("N0");
-							warningpopup.label_localdwelltime.Text = Ds.ToString("N0");
-							warningpopup.label_vacantduration.Text = val3.ToString("N0");
+							warningpopup.label_detecteddwelltime.Text = detected_dwelltime.ToString("N0");
+							warningpopup.label_localdwelltime.Text = dwelltime_r2.ToString("N0");
+							warningpopup.label_vacantduration.Text = vacant_duration.ToString("N0");
 
 							warningpopup.label_detecteddwelltime.ForeColor = global::System.Drawing.Color.FromArgb(255, 192, 255);
 							warningpopup.label_localdwelltime.ForeColor = global::System.Drawing.Color.FromArgb(255, 192, 255);
@@ -583,9 +583,9 @@ pp[8] == 'I') {
 						}
 
 						else if (val == 3) {
-							warningpopup.label_detecteddwelltime.Text = val2.ToString("N0");
-							warningpopup.label_localdwelltime.Text = Dv.ToString("N0");
-							warningpopup.label_vacantduration.Text = val3.ToString("N0");
+							warningpopup.label_detecteddwelltime.Text = detected_dwelltime.ToString("N0");
+							warningpopup.label_localdwelltime.Text = dwelltime_r3.ToString("N0");
+							warningpopup.label_vacantduration.Text = vacant_duration.ToString("N0");
 
 							warningpopup.label_detecteddwelltime.ForeColor = global::System.Drawing.Color.FromArgb(255, 192, 255);
 							warningpopup.label_localdwelltime.ForeColor = global::System.Drawing.Color.FromArgb(255, 192, 255);
@@ -593,9 +593,9 @@ pp[8] == 'I') {
 						}
 
 						else if (val == 0) {
-							warningpopup.label_detecteddwelltime.Text = val2.ToString("N0");
+							warningpopup.label_detecteddwelltime.Text = detected_dwelltime.ToString("N0");
 							warningpopup.label_localdwelltime.Text = "0";
-							warningpopup.label_vacantduration.Text = val3.ToString("N0");
+							warningpopup.label_vacantduration.Text = vacant_duration.ToString("N0");
 
 							warningpopup.label_detecteddwelltime.ForeColor = global::System.Drawing.Color.FromArgb(224, 224, 224);
 							warningpopup.label_localdwelltime.ForeColor = global::System.Drawing.Color.FromArgb(224, 224, 224);
@@ -623,7 +623,7 @@ pp[8] == 'I') {
 							this.serialPort1.ReadExisting();
 						}
 
-						FFFF = 0;
+						header_found = 0;
 						cnt = 1;
 						while (cnt < 999999) {
 							cnt += 1;
@@ -635,7 +635,7 @@ pp[8] == 'I') {
 							}
 
 						}
-						FFFF = 0;
+						header_found = 0;
 					}
 				}
 
@@ -752,14 +752,14 @@ pp[8] == 'I') {
 				string olddata = this.serialPort1.ReadExisting();
 
 				// These four bytes are sent as-is as the reset command.
-				global::System.Byte[] bb255 = new global::System.Byte[]{
+				global::System.Byte[] bb = new global::System.Byte[]{
 0,
 0,
 128,
 191
                 };
 
-				this.serialPort1.Write(bb255, 0, 4);
+				this.serialPort1.Write(bb, 0, 4);
 			}
 			catch (global::System.Exception) {
 				MessageBox.Show("Please try once again!");
