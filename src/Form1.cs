@@ -125,7 +125,7 @@ namespace Serial_Comm {
 				try {
 					// Bytes left from before the request are discarded so the reply to "-f-v"
 					// starts near the front of buf2.
-					string olddata = this.serialPort1.ReadExisting();
+					this.serialPort1.ReadExisting();
 				}
 				catch (global::System.Exception) {
 				}
@@ -186,7 +186,6 @@ pp[8] == 'I') {
 					while (this.readCnt < buf.Length) {
 						this.readCnt += this.serialPort1.Read(buf, this.readCnt, buf.Length - this.readCnt);
 					}
-					string s = System.Text.Encoding.Default.GetString(buf);
 
 					this.progressBar1.Value = 70;
 
@@ -194,7 +193,6 @@ pp[8] == 'I') {
 
 					// The scan below looks for the raw header bytes in the first 512 bytes only.
 					// loc is the index of the 'X'.
-					int xx = s.IndexOf("XAKA");
 					for (int i = 0; i < (128 * 4) - 4; i += 1) {
 						if ((buf[i] == 88) && (buf[i + 1] == 65) && (buf[i + 2] == 75) && (buf[i + 3] == 65)) {
 							loc = i;
@@ -351,7 +349,7 @@ pp[8] == 'I') {
 				this.serialPort1.Open();
 				opened = true;
 				// Pending stream data is drained so it does not sit in front of the next read.
-				string olddata = this.serialPort1.ReadExisting();
+				this.serialPort1.ReadExisting();
 				float default_value = 100100.0f;
 				global::System.Byte[] bb = new global::System.Byte[4];
 				bb = global::System.BitConverter.GetBytes(default_value);
@@ -375,7 +373,6 @@ pp[8] == 'I') {
 		}
 
 		private void button_start_Click(global::System.Object sender, global::System.EventArgs e) {
-			string presentworkpath = global::System.Windows.Forms.Application.StartupPath;
 			var warningpopup = new global::DRAVEREL_Level_2_Presenve_V_11_0.popup_W();
 			warningpopup.Show();
 
@@ -675,7 +672,7 @@ pp[8] == 'I') {
 				this.serialPort1.BaudRate = 115200;
 				this.serialPort1.Open();
 				opened = true;
-				string olddata = this.serialPort1.ReadExisting();
+				this.serialPort1.ReadExisting();
 				// The layout alternates a code word and a value. Indexes 2, 4, 6, 8, 10 and 12
 				// hold the -100 placeholders that the UI values replace below. The first and last
 				// words are sent unchanged, making 15 floats or 60 bytes in total.
@@ -749,7 +746,7 @@ pp[8] == 'I') {
 				this.serialPort1.BaudRate = 115200;
 				this.serialPort1.Open();
 				opened = true;
-				string olddata = this.serialPort1.ReadExisting();
+				this.serialPort1.ReadExisting();
 
 				// These four bytes are sent as-is as the reset command.
 				global::System.Byte[] bb = new global::System.Byte[]{
@@ -785,7 +782,7 @@ pp[8] == 'I') {
 					this.serialPort1.PortName = this.comboBox1.Text;
 					this.serialPort1.BaudRate = 115200;
 					this.serialPort1.Open();
-					string olddata = this.serialPort1.ReadExisting();
+					this.serialPort1.ReadExisting();
 					float off_value = 8139.0f;
 					float on_value = 3139.0f;
 					global::System.Byte[] off = new global::System.Byte[4];
@@ -868,7 +865,7 @@ pp[8] == 'I') {
 					this.serialPort1.PortName = this.comboBox1.Text;
 					this.serialPort1.BaudRate = 115200;
 					this.serialPort1.Open();
-					string olddata = this.serialPort1.ReadExisting();
+					this.serialPort1.ReadExisting();
 					// The frame is a fixed code word followed by the start delay in seconds from
 					// txt_calibration_T, making 8 bytes in total.
 					float[] ff =
