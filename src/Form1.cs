@@ -154,8 +154,7 @@ namespace Serial_Comm {
 				// is missing, Substring throws and the outer catch handles it.
 				string ss = this.Between(s2, "//", "//_X");
 
-				char[] pp = new char[50];
-				pp = ss.ToCharArray();
+				char[] pp = ss.ToCharArray();
 				this.label_version.Text = "VER : " + ss;
 
 				// The firmware string must start with these nine characters. A string shorter than
@@ -329,12 +328,11 @@ pp[8] == 'I') {
 		}
 
 		public string Between(string Text, string FirstString, string LastString) {
-			string FindText = Text;
 			// If FirstString is absent, IndexOf returns -1, so startpos becomes FirstString.Length
 			// - 1. Only LastString's absence makes the length negative.
-			int startpos = FindText.IndexOf(FirstString) + FirstString.Length; //First Position
-			int endpos = FindText.IndexOf(LastString);
-			string final = FindText.Substring(startpos, endpos - startpos); //Result = between First and Last
+			int startpos = Text.IndexOf(FirstString) + FirstString.Length; //First Position
+			int endpos = Text.IndexOf(LastString);
+			string final = Text.Substring(startpos, endpos - startpos); //Result = between First and Last
 			return final;
 		}
 
@@ -351,8 +349,7 @@ pp[8] == 'I') {
 				// Pending stream data is drained so it does not sit in front of the next read.
 				this.serialPort1.ReadExisting();
 				float default_value = 100100.0f;
-				global::System.Byte[] bb = new global::System.Byte[4];
-				bb = global::System.BitConverter.GetBytes(default_value);
+				global::System.Byte[] bb = global::System.BitConverter.GetBytes(default_value);
 				// The command is a single float written as its four BitConverter bytes.
 				this.serialPort1.Write(bb, 0, 4);
 			}
@@ -701,12 +698,11 @@ pp[8] == 'I') {
 				ff[8] = global::System.Convert.ToSingle(this.num_endrange2.Text);
 				ff[10] = global::System.Convert.ToSingle(this.num_endrange3.Text);
 				ff[12] = global::System.Convert.ToSingle(this.num_Radarid.Text);
-				global::System.Byte[] bb = new global::System.Byte[4];
 				global::System.Byte[] cc = new global::System.Byte[4 * ff.Length];
 				// Each float is copied into cc as its four BitConverter bytes, in machine byte
 				// order, at position 4 * i.
 				for (int i = 0; i < ff.Length; i += 1) {
-					bb = global::System.BitConverter.GetBytes(ff[i]);
+					global::System.Byte[] bb = global::System.BitConverter.GetBytes(ff[i]);
 					cc[4 * i] = bb[0];
 					cc[(4 * i) + 1] = bb[1];
 					cc[(4 * i) + 2] = bb[2];
@@ -785,10 +781,8 @@ pp[8] == 'I') {
 					this.serialPort1.ReadExisting();
 					float off_value = 8139.0f;
 					float on_value = 3139.0f;
-					global::System.Byte[] off = new global::System.Byte[4];
-					global::System.Byte[] on = new global::System.Byte[4];
-					off = global::System.BitConverter.GetBytes(off_value);
-					on = global::System.BitConverter.GetBytes(on_value);
+					global::System.Byte[] off = global::System.BitConverter.GetBytes(off_value);
+					global::System.Byte[] on = global::System.BitConverter.GetBytes(on_value);
 					// When checked, the bytes of on_value are written and the box shows "ON".
 					// When unchecked, the bytes of off_value are written and it shows "OFF".
 					if (this.num_LED.Checked) {
@@ -878,10 +872,9 @@ pp[8] == 'I') {
 					// fails.
 					this.txt_calibration_T.Text = "0";
 
-					global::System.Byte[] bb = new global::System.Byte[4];
 					global::System.Byte[] cc = new global::System.Byte[4 * ff.Length];
 					for (int i = 0; i < ff.Length; i += 1) {
-						bb = global::System.BitConverter.GetBytes(ff[i]);
+						global::System.Byte[] bb = global::System.BitConverter.GetBytes(ff[i]);
 						cc[4 * i] = bb[0];
 						cc[(4 * i) + 1] = bb[1];
 						cc[(4 * i) + 2] = bb[2];
