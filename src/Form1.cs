@@ -431,13 +431,13 @@ pp[8] == 'I') {
 					// The header is matched one byte at a time as 0x58 0x41 0x4B 0x41, the same
 					// bytes as "XAKA" and the header array. A mismatch drops the bytes read so
 					// far, so resynchronisation happens on the next outer pass.
-					if (buf[0] == 0x58) {
+					if (buf[0] == header[0]) {
 						this.readCnt = this.serialPort1.Read(buf, 0, 1);
-						if (buf[0] == 0x41) {
+						if (buf[0] == header[1]) {
 							this.readCnt = this.serialPort1.Read(buf, 0, 1);
-							if (buf[0] == 0x4B) {
+							if (buf[0] == header[2]) {
 								this.readCnt = this.serialPort1.Read(buf, 0, 1);
-								if (buf[0] == 0x41) {
+								if (buf[0] == header[3]) {
 									header_found = 1;
 								}
 
