@@ -180,11 +180,7 @@ pp[8] == 'I') {
 
 					this.progressBar1.Value = 60;
 
-					// Read returns what has arrived, so it is called until buf is full.
-					this.readCnt = 0;
-					while (this.readCnt < buf.Length) {
-						this.readCnt += this.serialPort1.Read(buf, this.readCnt, buf.Length - this.readCnt);
-					}
+					this.ReadFull(buf);
 
 					this.progressBar1.Value = 70;
 
@@ -336,6 +332,17 @@ pp[8] == 'I') {
 			return final;
 		}
 
+		/// <summary>
+		/// Read returns what has arrived, so it is called until buf is full, each call within
+		/// the port's ReadTimeout.
+		/// </summary>
+		private void ReadFull(byte[] buf) {
+			this.readCnt = 0;
+			while (this.readCnt < buf.Length) {
+				this.readCnt += this.serialPort1.Read(buf, this.readCnt, buf.Length - this.readCnt);
+			}
+		}
+
 		private void button_Default_Click(object sender, global::System.EventArgs e) {
 			bool opened = false;
 			try {
@@ -460,11 +467,7 @@ pp[8] == 'I') {
 
 						}
 
-						// Read returns what has arrived, so it is called until the whole frame is in.
-						this.readCnt = 0;
-						while (this.readCnt < buf.Length) {
-							this.readCnt += this.serialPort1.Read(buf, this.readCnt, buf.Length - this.readCnt);
-						}
+						this.ReadFull(buf);
 
 						// data_offset is -4 because the four header bytes were already read one at
 						// a time, so buf[0] is the byte at loc + 4 of a connect-time buffer. The
